@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace IAStorHelp.HelpContent
+{
+    /// <summary>
+    /// Interaction logic for AccelerateChangeMode.xaml
+    /// </summary>
+    public partial class AccelerateChangeMode : HelpContentPage
+    {
+        /// <summary>
+        /// Builds the page from its XAML; base HelpContentPage constructor runs first.
+        /// </summary>
+        public AccelerateChangeMode()
+        {
+            // Must run before any named XAML element is touched, or they are null.
+            InitializeComponent();
+        }
+    }
+}

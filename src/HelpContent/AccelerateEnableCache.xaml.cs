@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace IAStorHelp.HelpContent
+{
+    /// <summary>
+    /// Interaction logic for AccelerateEnableCache.xaml
+    /// </summary>
+    public partial class AccelerateEnableCache : HelpContentPage
+    {
+        /// <summary>
+        /// Builds the page from its XAML; the base HelpContentPage constructor runs first.
+        /// </summary>
+        public AccelerateEnableCache()
+        {
+            // Must run before any named element from the XAML is touched, or they are null.
+            InitializeComponent();
+        }
+    }
+}

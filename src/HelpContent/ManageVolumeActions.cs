@@ -1,0 +1,20 @@
+using System.Windows;
+using System.Windows.Controls;
+
+namespace IAStorHelp.HelpContent
+{
+    /// <summary>
+    /// Interaction logic for ManageVolumeActions.xaml
+    /// </summary>
+    public partial class ManageVolumeActions : HelpContentPage
+    {
+        /// <summary>
+        /// Code-behind for the help page that lists volume management actions.
+        /// </summary>
+        public ManageVolumeActions()
+        {
+            // Builds the XAML tree, including the H_InThisSectionTtl run.
+            InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows;
+using System.Windows.Controls;
+using static L10N.IAStorHelp;
+using IAStorHelp.WindowsHelp;
+
+namespace IAStorHelp.HelpTopics
+{
+    /// <summary>
+    /// Interaction logic for VolumeChangeType.xaml
+    /// </summary>
+    public partial class VolumeChangeType
+    {
+        public VolumeChangeType()
+        {
+            HeaderText = H_1_0_211;
+            // The parent is given with nameof, so renaming the ManagingVolumes class updates this
+            // link too.
+            ParentControlName = nameof(ManagingVolumes);
+            InitializeComponent();
+        }
+    }
+}

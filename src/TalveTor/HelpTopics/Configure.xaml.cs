@@ -1,0 +1,22 @@
+using System.Windows.Controls;
+using TalveTor.Controls;
+using L10N;
+
+namespace TalveTor.HelpTopics
+{
+    /// <summary>
+    /// Help topic about Configure page.
+    /// </summary>
+    public partial class Configure : HelpContentUserControl
+    {
+        /// <summary>
+        /// Its parent is CreateVolume, which is expanded when this topic gets selected.
+        /// </summary>
+        public Configure()
+        {
+            this.HeaderText = RenriRioUI.U_1_0_210;
+            this.ParentControlName = "CreateVolume";
+            this.InitializeComponent();
+        }
+    }
+}

@@ -1,0 +1,22 @@
+using System.Windows.Controls;
+using TalveTor.Controls;
+using L10N;
+
+namespace TalveTor.HelpTopics
+{
+    /// <summary>
+    /// Help topic about SelectDrives.
+    /// </summary>
+    public partial class SelectDrives : HelpContentUserControl
+    {
+        /// <summary>
+        /// Child of CreateVolume; selecting it expands CreateVolume so the item is shown.
+        /// </summary>
+        public SelectDrives()
+        {
+            this.HeaderText = RenriRioUI.U_8_0_14;
+            this.ParentControlName = "CreateVolume";
+            this.InitializeComponent();
+        }
+    }
+}
