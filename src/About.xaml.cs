@@ -1,7 +1,8 @@
 using System.Windows;
 using System.Windows.Controls;
 
-using IntelVisualDesign;
+using IAStorHelp.Controls;
+using IAStorHelp.Helpers;
 
 using SystemReportProvider = IAStorUtil.SystemReportProvider;
 
@@ -12,11 +13,14 @@ namespace IAStorHelp
     /// <summary>
     /// Interaction logic for About.xaml
     /// </summary>
-    public partial class About : BaseUIPage
+    public partial class About : HelpPage
     {
-      public About()
+      public About(FlowDirection flowDirection)
       {
         InitializeComponent();
+        FlowDirection = flowDirection;
+        PageType = PageType.AboutPage;
+        hamburgerItemName = HamburgerItems.About;
 
         // Only the version is set here; the product name and disclaimer text blocks are left as
         // the markup declares them.

@@ -1,4 +1,4 @@
-namespace IAStorHelp.HelpContent
+namespace IAStorHelp.HelpContentPages
 {
     /// <summary>
     /// Interaction logic for Accelerate.xaml

@@ -1,7 +1,7 @@
 using System.Windows;
 using System.Windows.Controls;
 
-namespace IAStorHelp.HelpContent
+namespace IAStorHelp.HelpContentPages
 {
     /// <summary>
     /// Interaction logic for AccelerateDisableCache.xaml

@@ -1,6 +1,5 @@
 using System.Windows;
 using IAStorHelp.Controls;
-using IAStorHelp.Controls.MsgBox;
 
 namespace IAStorHelp.HelpTopics;
 
@@ -15,14 +14,5 @@ public partial class ArrayAddDrive
       ParentControlName = "ManagingArrays";
       
       InitializeComponent();
-   }
-
-   /// <summary>
-   /// The in-page help link sends the shell's help control to the ManagingRAIDVolumes topic by
-   /// name.
-   /// </summary>
-   private void HelpLink_OnClick(object sender, RoutedEventArgs e)
-   {
-      MainShell.Shell.HelpContrl.NavigateTo("ManagingRAIDVolumes");
    }
 }

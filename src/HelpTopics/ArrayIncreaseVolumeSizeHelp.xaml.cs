@@ -1,5 +1,4 @@
 using IAStorHelp.Controls;
-using IAStorHelp.Utilities;
 using L10N;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,6 +1,5 @@
 using IAStorHelp.Controls;
 using System.Globalization;
-using Utilities;
 
 namespace IAStorHelp.HelpTopics
 {

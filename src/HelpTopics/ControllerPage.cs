@@ -21,7 +21,7 @@ public partial class ControllerPage
     public ControllerPage()
     {
         // Shared header template filled with this topic's name, using the current culture.
-        HeaderText = string.Format(CultureInfo.CurrentCulture, HelpStringResources.HE_8_0_151, IAStorUIResources.UT_3_0_6);
+        HeaderText = string.Format(CultureInfo.CurrentCulture, L10N.IAStorHelp.HE_8_0_151, L10N.IAStorUI.UT_3_0_6);
         // nameof keeps the parent link right if that class is renamed.
         ParentControlName = nameof(UserInterfaceOverview);
         InitializeComponent();

@@ -16,7 +16,7 @@ public partial class CreateVolumePage
     public CreateVolumePage()
     {
         // Header template shared with the sibling pages, filled with this page's name.
-        HeaderText = string.Format(CultureInfo.CurrentCulture, HelpStringResources.HE_8_0_151, IAStorUIResources.U_1_0_209);
+        HeaderText = string.Format(CultureInfo.CurrentCulture, L10N.IAStorHelp.HE_8_0_151, L10N.IAStorUI.U_1_0_209);
         ParentControlName = nameof(UserInterfaceOverview);
         InitializeComponent();
     }

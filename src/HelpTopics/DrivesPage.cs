@@ -20,7 +20,7 @@ public partial class DrivesPage
     /// </summary>
     public DrivesPage()
     {
-        HeaderText = string.Format(CultureInfo.CurrentCulture, HelpStringResources.HE_8_0_151, IAStorUIResources.U_8_0_5);
+        HeaderText = string.Format(CultureInfo.CurrentCulture, L10N.IAStorHelp.HE_8_0_151, L10N.IAStorUI.U_8_0_5);
         ParentControlName = nameof(UserInterfaceOverview);
         // Header and parent are assigned before the XAML loads, so anything it reads from them is
         // already set.

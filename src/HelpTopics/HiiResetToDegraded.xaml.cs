@@ -1,5 +1,4 @@
 using IAStorHelp.Controls;
-using Utilities;
 
 namespace IAStorHelp.HelpTopics
 {

@@ -23,7 +23,7 @@ public partial class HomePage
     {
         // string.Format throws if the shared template ever needs more than the one argument given
         // here.
-        HeaderText = string.Format(CultureInfo.CurrentCulture, HelpStringResources.HE_8_0_151, IAStorUIResources.U_8_0_4);
+        HeaderText = string.Format(CultureInfo.CurrentCulture, L10N.IAStorHelp.HE_8_0_151, L10N.IAStorUI.U_8_0_4);
         ParentControlName = nameof(UserInterfaceOverview);
         InitializeComponent();
     }

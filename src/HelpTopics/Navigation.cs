@@ -14,7 +14,7 @@ public partial class Navigation
     public Navigation()
     {
         // Plain resource title, not the shared template used by sibling pages.
-        HeaderText = HelpStringResources.H_1_0_189;
+        HeaderText = L10N.IAStorHelp.H_1_0_189;
         ParentControlName = nameof(UserInterfaceOverview);
         InitializeComponent();
     }

@@ -15,7 +15,7 @@ public partial class NotificationArea
 {
     public NotificationArea()
     {
-        HeaderText = HelpStringResources.HE_3_0_158;
+        HeaderText = L10N.IAStorHelp.HE_3_0_158;
         // nameof ties the parent to the overview class, so a rename of that class updates this
         // link.
         ParentControlName = nameof(UserInterfaceOverview);

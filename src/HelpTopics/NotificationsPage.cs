@@ -22,7 +22,7 @@ public partial class NotificationsPage
     {
         // Title built from the shared template; only the topic name argument differs from sibling
         // pages.
-        HeaderText = string.Format(CultureInfo.CurrentCulture, HelpStringResources.HE_8_0_151, IAStorUIResources.U_8_0_6);
+        HeaderText = string.Format(CultureInfo.CurrentCulture, L10N.IAStorHelp.HE_8_0_151, L10N.IAStorUI.U_8_0_6);
         ParentControlName = nameof(UserInterfaceOverview);
         InitializeComponent();
     }

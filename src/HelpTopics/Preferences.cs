@@ -15,7 +15,7 @@ public partial class Preferences
     /// </summary>
     public Preferences()
     {
-        HeaderText = HelpStringResources.H_1_0_179;
+        HeaderText = L10N.IAStorHelp.H_1_0_179;
         // Preferences is itself a parent: the notification settings pages name this class as
         // theirs.
         ParentControlName = nameof(UserInterfaceOverview);

@@ -14,7 +14,7 @@ public partial class PreferencesCustomizeNotifications
 {
     public PreferencesCustomizeNotifications()
     {
-        HeaderText = HelpStringResources.H_1_0_180;
+        HeaderText = L10N.IAStorHelp.H_1_0_180;
         // Nested one level deeper: parent is Preferences, which in turn sits under the overview
         // topic.
         ParentControlName = nameof(Preferences);

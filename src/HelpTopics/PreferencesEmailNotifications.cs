@@ -14,7 +14,7 @@ public partial class PreferencesEmailNotifications
 {
     public PreferencesEmailNotifications()
     {
-        HeaderText = HelpStringResources.H_1_0_181;
+        HeaderText = L10N.IAStorHelp.H_1_0_181;
         // Parent is Preferences, so this page sits beside the customize-notifications page.
         ParentControlName = nameof(Preferences);
         InitializeComponent();

@@ -17,7 +17,7 @@ public partial class Scheduler
     {
         // Fixed resource title, with no header template formatting as on the controller or volume
         // pages.
-        HeaderText = HelpStringResources.HC_11_5_118;
+        HeaderText = L10N.IAStorHelp.HC_11_5_118;
         ParentControlName = nameof(UserInterfaceOverview);
         InitializeComponent();
     }

@@ -21,7 +21,7 @@ public partial class SystemReportPage
     {
         // Unlike the sibling pages, the topic name argument comes from the help resources, not the
         // UI resources.
-        HeaderText = string.Format(CultureInfo.CurrentCulture, HelpStringResources.HE_8_0_151, HelpStringResources.H_1_0_264);
+        HeaderText = string.Format(CultureInfo.CurrentCulture, L10N.IAStorHelp.HE_8_0_151, L10N.IAStorHelp.H_1_0_264);
         ParentControlName = nameof(UserInterfaceOverview);
         InitializeComponent();
     }

@@ -17,7 +17,7 @@ public partial class UserInterfaceOverview
     public UserInterfaceOverview()
     {
         // No parent is assigned; this is the root topic the other interface pages point back to.
-        HeaderText = HelpStringResources.HE_3_0_133;
+        HeaderText = L10N.IAStorHelp.HE_3_0_133;
         InitializeComponent();
     }
 }

@@ -1,5 +1,4 @@
 using IAStorHelp.Helpers;
-using IAStorHelp.WindowsHelp;
 using static L10N.IAStorHelp;
 using System.Windows;
 using System.Windows.Controls;

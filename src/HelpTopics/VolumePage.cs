@@ -15,7 +15,7 @@ public partial class VolumePage
     public VolumePage()
     {
         // Shared header template, filled with this page's name from the UI resources.
-        HeaderText = string.Format(CultureInfo.CurrentCulture, HelpStringResources.HE_8_0_151, IAStorUIResources.UV_10_5_22);
+        HeaderText = string.Format(CultureInfo.CurrentCulture, L10N.IAStorHelp.HE_8_0_151, L10N.IAStorUI.UV_10_5_22);
         ParentControlName = nameof(UserInterfaceOverview);
         InitializeComponent();
     }

@@ -1,7 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
 using static L10N.IAStorHelp;
-using IAStorHelp.WindowsHelp;
 
 namespace IAStorHelp.HelpTopics
 {

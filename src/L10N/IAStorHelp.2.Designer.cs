@@ -1,4 +1,4 @@
-namespace IAStorHelp.L10N {
+namespace L10N {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>

@@ -1,4 +1,4 @@
-namespace IAStorHelp.L10N {
+namespace L10N {
     public partial class IAStorHelp {
 
         public static string H_1_0_775 {

@@ -1,4 +1,4 @@
-namespace IAStorHelp.L10N {
+namespace L10N {
     
     
     /// <summary>

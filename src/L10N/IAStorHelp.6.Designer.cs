@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace IAStorHelp.L10N {
+namespace L10N {
     
     
     public partial class IAStorHelp {

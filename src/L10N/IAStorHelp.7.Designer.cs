@@ -1,4 +1,4 @@
-namespace IAStorHelp.L10N {
+namespace L10N {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -799,6 +799,378 @@ namespace IAStorHelp.L10N {
         public static string HG_13_5_7_2 {
             get {
                 return ResourceManager.GetString("HG_13_5_7_2", resourceCulture);
+            }
+        }
+        
+        public static string HE_3_0_133 {
+            get {
+                return ResourceManager.GetString("HE_3_0_133", resourceCulture);
+            }
+        }
+        
+        public static string HE_3_0_158 {
+            get {
+                return ResourceManager.GetString("HE_3_0_158", resourceCulture);
+            }
+        }
+        
+        public static string HE_3_0_279 {
+            get {
+                return ResourceManager.GetString("HE_3_0_279", resourceCulture);
+            }
+        }
+        
+        public static string HE_3_0_522 {
+            get {
+                return ResourceManager.GetString("HE_3_0_522", resourceCulture);
+            }
+        }
+        
+        public static string HE_3_6_10 {
+            get {
+                return ResourceManager.GetString("HE_3_6_10", resourceCulture);
+            }
+        }
+        
+        public static string HE_5_0_8 {
+            get {
+                return ResourceManager.GetString("HE_5_0_8", resourceCulture);
+            }
+        }
+        
+        public static string HE_5_2_1 {
+            get {
+                return ResourceManager.GetString("HE_5_2_1", resourceCulture);
+            }
+        }
+        
+        public static string HE_8_0_151 {
+            get {
+                return ResourceManager.GetString("HE_8_0_151", resourceCulture);
+            }
+        }
+        
+        public static string HE_8_0_167 {
+            get {
+                return ResourceManager.GetString("HE_8_0_167", resourceCulture);
+            }
+        }
+        
+        public static string HE_8_0_235 {
+            get {
+                return ResourceManager.GetString("HE_8_0_235", resourceCulture);
+            }
+        }
+        
+        public static string HE_8_0_86 {
+            get {
+                return ResourceManager.GetString("HE_8_0_86", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_200 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_200", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_201 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_201", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_202 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_202", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_203 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_203", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_204 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_204", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_205 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_205", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_206 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_206", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_207 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_207", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_214 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_214", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_215 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_215", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_222 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_222", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_223 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_223", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_228 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_228", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_229 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_229", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_242 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_242", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_243 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_243", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_244 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_244", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_245 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_245", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_246 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_246", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_247 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_247", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_250 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_250", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_251 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_251", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_254 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_254", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_255 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_255", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_256 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_256", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_257 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_257", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_258 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_258", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_259 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_259", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_260 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_260", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_261 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_261", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_262 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_262", resourceCulture);
+            }
+        }
+        
+        public static string HGE_3_0_263 {
+            get {
+                return ResourceManager.GetString("HGE_3_0_263", resourceCulture);
+            }
+        }
+        
+        public static string HGE_5_0_0 {
+            get {
+                return ResourceManager.GetString("HGE_5_0_0", resourceCulture);
+            }
+        }
+        
+        public static string HGE_5_0_1 {
+            get {
+                return ResourceManager.GetString("HGE_5_0_1", resourceCulture);
+            }
+        }
+        
+        public static string HGE_5_0_2 {
+            get {
+                return ResourceManager.GetString("HGE_5_0_2", resourceCulture);
+            }
+        }
+        
+        public static string HGE_5_0_3 {
+            get {
+                return ResourceManager.GetString("HGE_5_0_3", resourceCulture);
+            }
+        }
+        
+        public static string HGE_5_0_4 {
+            get {
+                return ResourceManager.GetString("HGE_5_0_4", resourceCulture);
+            }
+        }
+        
+        public static string HGE_5_0_5 {
+            get {
+                return ResourceManager.GetString("HGE_5_0_5", resourceCulture);
+            }
+        }
+        
+        public static string HGE_5_0_7 {
+            get {
+                return ResourceManager.GetString("HGE_5_0_7", resourceCulture);
+            }
+        }
+        
+        public static string HGE_5_0_8 {
+            get {
+                return ResourceManager.GetString("HGE_5_0_8", resourceCulture);
+            }
+        }
+        
+        public static string HGE_5_0_9 {
+            get {
+                return ResourceManager.GetString("HGE_5_0_9", resourceCulture);
+            }
+        }
+        
+        public static string HGE_8_5_0 {
+            get {
+                return ResourceManager.GetString("HGE_8_5_0", resourceCulture);
+            }
+        }
+        
+        public static string HGE_8_5_1 {
+            get {
+                return ResourceManager.GetString("HGE_8_5_1", resourceCulture);
+            }
+        }
+        
+        public static string HG_4_3_0 {
+            get {
+                return ResourceManager.GetString("HG_4_3_0", resourceCulture);
+            }
+        }
+        
+        public static string HG_4_3_1 {
+            get {
+                return ResourceManager.GetString("HG_4_3_1", resourceCulture);
+            }
+        }
+        
+        public static string H_3_0_1 {
+            get {
+                return ResourceManager.GetString("H_3_0_1", resourceCulture);
+            }
+        }
+        
+        public static string H_3_0_2 {
+            get {
+                return ResourceManager.GetString("H_3_0_2", resourceCulture);
+            }
+        }
+        
+        public static string H_3_0_3 {
+            get {
+                return ResourceManager.GetString("H_3_0_3", resourceCulture);
+            }
+        }
+        
+        public static string H_3_0_5 {
+            get {
+                return ResourceManager.GetString("H_3_0_5", resourceCulture);
+            }
+        }
+        
+        public static string H_5_0_0 {
+            get {
+                return ResourceManager.GetString("H_5_0_0", resourceCulture);
+            }
+        }
+        
+        public static string H_5_0_15 {
+            get {
+                return ResourceManager.GetString("H_5_0_15", resourceCulture);
             }
         }
     }

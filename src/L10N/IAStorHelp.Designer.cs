@@ -1,4 +1,4 @@
-namespace IAStorHelp.L10N {
+namespace L10N {
     /// <summary>
     ///   A strongly-typed resource class, for looking up localized strings, etc.
     /// </summary>
@@ -8,7 +8,7 @@ namespace IAStorHelp.L10N {
     // with the /str option, or rebuild your VS project.
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "15.0.0.0")]
     [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class IAStorHelp {
+    public partial class IAStorHelp {
         
         private static global::System.Resources.ResourceManager resourceMan;
         

@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
 using System.Windows.Controls;
-using TalveTor.Controls;
-using TalveTor.Helpers;
-using TalveTor.ViewModels;
+using IAStorHelp.Controls;
+using IAStorHelp.Helpers;
+using IAStorHelp.ViewModels;
 
-namespace TalveTor
+namespace IAStorHelp
 {
     /// <summary>
     /// Content for help pagem, containing TreeView with topics and one big panel with every content inside of it. Only one page is visible at time.

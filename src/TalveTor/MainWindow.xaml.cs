@@ -3,13 +3,13 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Automation;
 using System.Windows.Controls;
-using TalveTor.Controls;
-using TalveTor.Helpers;
-using TalveTor.HelpPages;
-using TalveTor.ViewModels;
+using IAStorHelp.Controls;
+using IAStorHelp.Helpers;
+using IAStorHelp.HelpPages;
+using IAStorHelp.ViewModels;
 using MahApps.Metro.Controls;
 
-namespace TalveTor
+namespace IAStorHelp
 {
     /// <summary>
     /// Help window, containing HamburgerMenu with pages, accessible by that menu.

@@ -1,8 +1,8 @@
 using System.Windows.Controls;
-using TalveTor.Controls;
+using IAStorHelp.Controls;
 using L10N;
 
-namespace TalveTor.HelpTopics
+namespace IAStorHelp.HelpTopics
 {
     /// <summary>
     /// Help topic about CompleteProcess.
@@ -14,7 +14,7 @@ namespace TalveTor.HelpTopics
         /// </summary>
         public CompleteProcess()
         {
-            this.HeaderText = RenriRioUI.U_1_0_230;
+            this.HeaderText = L10N.IAStorUI.U_1_0_230;
             this.ParentControlName = "CreateVolume";
             this.InitializeComponent();
         }

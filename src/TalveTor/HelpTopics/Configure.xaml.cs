@@ -1,8 +1,8 @@
 using System.Windows.Controls;
-using TalveTor.Controls;
+using IAStorHelp.Controls;
 using L10N;
 
-namespace TalveTor.HelpTopics
+namespace IAStorHelp.HelpTopics
 {
     /// <summary>
     /// Help topic about Configure page.
@@ -14,7 +14,7 @@ namespace TalveTor.HelpTopics
         /// </summary>
         public Configure()
         {
-            this.HeaderText = RenriRioUI.U_1_0_210;
+            this.HeaderText = L10N.IAStorUI.U_1_0_210;
             this.ParentControlName = "CreateVolume";
             this.InitializeComponent();
         }

@@ -1,8 +1,8 @@
 using System.Windows.Controls;
-using TalveTor.Controls;
+using IAStorHelp.Controls;
 using L10N;
 
-namespace TalveTor.HelpTopics
+namespace IAStorHelp.HelpTopics
 {
     /// <summary>
     /// Help topic about BasicSteps page.
@@ -15,7 +15,7 @@ namespace TalveTor.HelpTopics
         /// </summary>
         public CreateBasicSteps()
         {
-            this.HeaderText = L10N.TalveTor.H_1_0_169;
+            this.HeaderText = L10N.IAStorHelp.H_1_0_169;
             this.ParentControlName = "CreateVolume";
             this.InitializeComponent();
         }

@@ -1,8 +1,8 @@
 using System.Windows.Controls;
-using TalveTor.Controls;
+using IAStorHelp.Controls;
 using L10N;
 
-namespace TalveTor.HelpTopics
+namespace IAStorHelp.HelpTopics
 {
     /// <summary>
     /// Contains help text for <see cref="CreateVolume"/> - which consists of several other pages.
@@ -14,7 +14,7 @@ namespace TalveTor.HelpTopics
         /// </summary>
         public CreateVolume()
         {
-            this.HeaderText = L10N.TalveTor.H_1_0_167;
+            this.HeaderText = L10N.IAStorHelp.H_1_0_167;
             this.InitializeComponent();
         }
     }

@@ -1,8 +1,8 @@
 using System.Windows.Controls;
-using TalveTor.Controls;
+using IAStorHelp.Controls;
 using L10N;
 
-namespace TalveTor.HelpTopics
+namespace IAStorHelp.HelpTopics
 {
     /// <summary>
     /// Help topic about SelectDrives.
@@ -14,7 +14,7 @@ namespace TalveTor.HelpTopics
         /// </summary>
         public SelectDrives()
         {
-            this.HeaderText = RenriRioUI.U_8_0_14;
+            this.HeaderText = L10N.IAStorUI.U_8_0_14;
             this.ParentControlName = "CreateVolume";
             this.InitializeComponent();
         }

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Linq;
 using System.Windows.Documents;
-using TalveTor.Controls;
-using TalveTor.Helpers;
+using IAStorHelp.Controls;
+using IAStorHelp.Helpers;
 
-namespace TalveTor.ViewModels
+namespace IAStorHelp.ViewModels
 {
     /// <summary>
     /// ViewModel for HelpTopic in contents TreeView

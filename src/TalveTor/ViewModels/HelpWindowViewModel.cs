@@ -4,14 +4,14 @@ using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Documents;
-using TalveTor.Controls;
-using TalveTor.Helpers;
-using TalveTor.HelpPages;
+using IAStorHelp.Controls;
+using IAStorHelp.Helpers;
+using IAStorHelp.HelpPages;
 
-namespace TalveTor.ViewModels
+namespace IAStorHelp.ViewModels
 {
     /// <summary>
-    /// This ViewModel holds all necessary properties for <see cref="TalveTor.MainWindow"/> DataContext.
+    /// This ViewModel holds all necessary properties for <see cref="IAStorHelp.MainWindow"/> DataContext.
     /// </summary>
     public class HelpWindowViewModel : INotifyPropertyChanged
     {

@@ -1,11 +1,11 @@
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
-using TalveTor.Controls;
-using TalveTor.Helpers;
+using IAStorHelp.Controls;
+using IAStorHelp.Helpers;
 using L10N;
 
-namespace TalveTor.ViewModels
+namespace IAStorHelp.ViewModels
 {
     /// <summary>
     /// ViewModel for SearchUserControl. Allows to search in all help content for typed phrase.
@@ -78,7 +78,7 @@ namespace TalveTor.ViewModels
             columnName == nameof(this.SearchText) &&
             this.SearchText.Length < 3 &&
             this.SearchText.Length > 0 ?
-                string.Format(System.Globalization.CultureInfo.CurrentCulture, RenriRioUI.U_8_0_33) :
+                string.Format(System.Globalization.CultureInfo.CurrentCulture, L10N.IAStorUI.U_8_0_33) :
                 string.Empty;
 
         public void Search()
