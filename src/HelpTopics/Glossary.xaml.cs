@@ -37,6 +37,7 @@ public partial class Glossary : HelpContentUserControl
          var body = new Run(definition + "\r\n");
          termParagraph.Inlines.Add(term);
          bodyParagraph.Inlines.Add(body);
+         // Add moves the run out of bodyParagraph, so the term and its definition share one paragraph.
          termParagraph.Inlines.Add(body);
          listItem.Blocks.Add(termParagraph);
          list.ListItems.Add(listItem);
