@@ -8,7 +8,7 @@ using IAStorHelp.ViewModels;
 namespace IAStorHelp
 {
     /// <summary>
-    /// Content for help pagem, containing TreeView with topics and one big panel with every content inside of it. Only one page is visible at time.
+    /// Content for help page, containing TreeView with topics and one big panel with every content inside of it. Only one page is visible at time.
     /// </summary>
     public partial class HelpContent : HelpPage
     {
@@ -99,7 +99,7 @@ namespace IAStorHelp
                 }
 
                 parentHelpTopicViewModel.IsExpanded = true;
-                topicName = (parentHelpTopicViewModel).Control.ParentControlName;
+                topicName = parentHelpTopicViewModel.Control.ParentControlName;
             }
         }
 

@@ -32,7 +32,7 @@ namespace IAStorHelp
 
             // The suffix makes "Introduction" into "IntroductionHelpContent", the same value as
             // the view model's default.
-            this.viewModel = new HelpWindowViewModel(initialTopic + "HelpContent");
+            this.viewModel = new HelpWindowViewModel(initialTopic + HelpContentManager.HelpContentSuffix);
             this.FlowDirection = viewModel.FlowDirection;
             this.DataContext = viewModel;
             viewModel.InitializePages();

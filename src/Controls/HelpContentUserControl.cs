@@ -32,18 +32,18 @@ public class HelpContentUserControl : Section
         {
             // The manager is found through the data context: either the manager itself or the
             // Content of a search view model. If neither is present, the click does nothing.
-            HelpContentManager helpManager1 = helpLinkButton.DataContext as HelpContentManager
+            HelpContentManager helpManager = helpLinkButton.DataContext as HelpContentManager
                                               ?? (helpLinkButton.DataContext as SearchViewModel)?.Content;
             // CommandParameter holds the short topic name. If it is not a string, only the suffix
             // is passed on.
-            helpManager1?.OwningPage.Load(helpLinkButton.CommandParameter as string + HelpContentManager.HelpContentSuffix);
+            helpManager?.OwningPage.Load((helpLinkButton.CommandParameter as string) + HelpContentManager.HelpContentSuffix);
         }
 
         else if (sender is Hyperlink helpHyperlink)
         {
-            HelpContentManager helpManager2 = helpHyperlink.DataContext as HelpContentManager
+            HelpContentManager helpManager = helpHyperlink.DataContext as HelpContentManager
                                               ?? (helpHyperlink.DataContext as SearchViewModel)?.Content;
-            helpManager2?.OwningPage.Load(helpHyperlink.CommandParameter as string + HelpContentManager.HelpContentSuffix);
+            helpManager?.OwningPage.Load((helpHyperlink.CommandParameter as string) + HelpContentManager.HelpContentSuffix);
         }
     }
 }

@@ -34,7 +34,7 @@ internal class Helpers
         // Matches on the name with "HelpContent" removed, so "FooHelpContent" matches a
         // controlName of "Foo". Replace removes the text wherever it occurs, not only at the end.
         HelpTopicViewModel control = topics.FirstOrDefault(topic =>
-            topic.XamlControlName.Replace("HelpContent", string.Empty) == controlName);
+            topic.XamlControlName.Replace(HelpContentManager.HelpContentSuffix, string.Empty) == controlName);
 
         if (control == null)
         {
